@@ -10,6 +10,7 @@ public static class Program
         scene.AddComponent("IAPController");
         scene.AddComponent("GRTapjoy");
         scene.SendMessage("Awake");
+        scene.SendMessage("OnEnable");
         scene.SendMessage("Start");
         GRTapjoy.ShowOffers();
         foreach (string arg in args)

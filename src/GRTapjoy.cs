@@ -13,11 +13,14 @@ public class GRTapjoy : MonoBehaviour
     }
 
 
-    private void Start()
+    private void OnEnable()
     {
         //Register for events so we receive the currency callbacks
         TapjoyAndroidManager.getUpdatePointsEvent += getUpdatePointsEvent;
+    }
 
+    private void Start()
+    {
         //This registers the android context to Tapjoy
         //All future Tapjoy operations will be handled on the provided context
         TapjoyAndroid.init(appid, appsecret);
